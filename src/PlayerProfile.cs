@@ -1,0 +1,3 @@
+public static class PlayerProfile {
+    public static int money;
+}
